@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using NE_TOU1;
+
+namespace NE_TOU1
+{
+    /// <summary>
+    /// Description of Form2.
+    /// </summary>
+    public partial class Form2 : Form
+    {
+        private List<Form2> ComboBoxItems = new List<Form2>();
+        
+        public Form2()
+        {
+            //
+            // The InitializeComponent() call is required for Windows Forms designer support.
+            //
+            InitializeComponent();
+
+            // Section for ComboBox Selections and InitSelections at Startup.
+
+            // Initial Selection at Startup.
+            dateType_comboBox.SelectedIndex = 0;
+            // The index follows the designer item order. Index 5 is "Saturday" only while the list
+            // starts at Monday.
+            Weekend_comboBox.SelectedIndex = 5; // Saturday
+            predefine_Holiday_comboBox.SelectedIndex = 0; // New Year's Day
+        }
+
+        //--------------------------------------------------------------------------------------
+        // Form2 (setup daily pattern) Codes
+        //
+        void Form2_Load(object sender, EventArgs e)
+        {
+            // display yesterday's date
+            DateTime now_f2load_1 = DateTime.Today.Subtract(TimeSpan.FromDays(1));
+
+            // Setting Value raises ValueChanged, which writes this date into the title. The picker
+            // starts at the current time, so yesterday always differs and the event fires.
+            dateTimePicker1.Value = now_f2load_1;
+
+        }
+//-----------------------------
+        void dateTimePicker1_ValueChanged(object sender, EventArgs e)
+        {
+            DateTime now1 = dateTimePicker1.Value;
+            // The title uses the current culture's format and includes the time of day.
+            this.Text = now1.ToString();
+        }
+
+        void exitBtn2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /*
+         *
+         *  Weekdays
+         *
+         *
+         */
+        void add_Weekdays_Btn_Click(object sender, EventArgs e)
+        {
+            string weekdayType = dateType_comboBox.SelectedItem.ToString();
+            // Keeps the first three letters, so "Wednesday" becomes "Wed,". Every listed day name
+            // is at least three letters long. This needs a selected item, which the constructor
+            // sets at startup.
+            Weekdays_textBox.AppendText(weekdayType.Substring(0,3) + ",");
+        }
+
+        void add_Weekend_Btn_Click(object sender, EventArgs e)
+        {    
+            string weekenddayType = Weekend_comboBox.SelectedItem.ToString();
+            Weekend_textBox.AppendText(weekenddayType.Substring(0, 3) + ",");
+        }
+
+        void add_Holidays_Btn_Click(object sender, EventArgs e)
+        {
+            string CalenderType = predefine_Holiday_comboBox.SelectedItem.ToString();
+            // Holiday names are appended in full, not shortened like day names.
+            Holidays_textBox.AppendText(CalenderType + ",");
+        }
+//------------------------------
+        void Clear_Weekday_button_Click(object sender, EventArgs e)
+        {
+            Weekdays_textBox.Clear();
+        }
+
+        void Clear_Weekend_button_Click(object sender, EventArgs e)
+        {
+            Weekend_textBox.Clear();
+        }
+
+        void Clear_holiday_button_Click(object sender, EventArgs e)
+        {
+            Holidays_textBox.Clear();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            // This appends, so each click adds another three-line block. Only Set_Pattern_Btn
+            // empties textBox2.
+            textBox2.AppendText("WEEKDAYS(" + Weekdays_textBox.Text.ToString() + ")...\r\n");
+            textBox2.AppendText("WEEKEND(" + Weekend_textBox.Text.ToString() + ")...\r\n");
+            textBox2.AppendText("HOLIDAYS(" + Holidays_textBox.Text.ToString() + ")...\r\n");
+        }
+
+        void Set_Pattern_Btn_Click(object sender, EventArgs e)
+        {
+            textBox2.Clear();
+        }
+
+    }
+}
