@@ -342,6 +342,7 @@ namespace NE_TOU1
             this.Controls.Add(this.dateTimePicker1);
             this.Name = "Form2";
             this.Text = "Set up Daily Pattern";
+            this.Load += new System.EventHandler(this.Form2_Load);
             this.Daily_SetUp_panel.ResumeLayout(false);
             this.Daily_SetUp_panel.PerformLayout();
             this.ResumeLayout(false);
