@@ -26,9 +26,9 @@ namespace NE_TOU1
         private System.Windows.Forms.Button Clear_holiday_button;
         private System.Windows.Forms.Button Clear_Weekend_button;
         private System.Windows.Forms.Button Clear_Weekday_button;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button Set_Pattern_Btn;
+        private System.Windows.Forms.TextBox Pattern_textBox;
+        private System.Windows.Forms.Button Set_Patterns_Btn;
+        private System.Windows.Forms.Button Clear_Pattern_button;
         private System.Windows.Forms.ComboBox predefine_Holiday_comboBox;
 
         /// <summary>
@@ -52,9 +52,9 @@ namespace NE_TOU1
             this.components = new System.ComponentModel.Container();
             this.Daily_SetUp_panel = new System.Windows.Forms.Panel();
             this.predefine_Holiday_comboBox = new System.Windows.Forms.ComboBox();
-            this.Set_Pattern_Btn = new System.Windows.Forms.Button();
-            this.textBox2 = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.Clear_Pattern_button = new System.Windows.Forms.Button();
+            this.Pattern_textBox = new System.Windows.Forms.TextBox();
+            this.Set_Patterns_Btn = new System.Windows.Forms.Button();
             this.Clear_holiday_button = new System.Windows.Forms.Button();
             this.Clear_Weekend_button = new System.Windows.Forms.Button();
             this.Clear_Weekday_button = new System.Windows.Forms.Button();
@@ -80,9 +80,9 @@ namespace NE_TOU1
             // Daily_SetUp_panel
             // 
             this.Daily_SetUp_panel.Controls.Add(this.predefine_Holiday_comboBox);
-            this.Daily_SetUp_panel.Controls.Add(this.Set_Pattern_Btn);
-            this.Daily_SetUp_panel.Controls.Add(this.textBox2);
-            this.Daily_SetUp_panel.Controls.Add(this.button1);
+            this.Daily_SetUp_panel.Controls.Add(this.Clear_Pattern_button);
+            this.Daily_SetUp_panel.Controls.Add(this.Pattern_textBox);
+            this.Daily_SetUp_panel.Controls.Add(this.Set_Patterns_Btn);
             this.Daily_SetUp_panel.Controls.Add(this.Clear_holiday_button);
             this.Daily_SetUp_panel.Controls.Add(this.Clear_Weekend_button);
             this.Daily_SetUp_panel.Controls.Add(this.Clear_Weekday_button);
@@ -121,34 +121,34 @@ namespace NE_TOU1
             this.predefine_Holiday_comboBox.Size = new System.Drawing.Size(197, 23);
             this.predefine_Holiday_comboBox.TabIndex = 25;
             // 
-            // Set_Pattern_Btn
+            // Clear_Pattern_button
             // 
-            this.Set_Pattern_Btn.Location = new System.Drawing.Point(8, 256);
-            this.Set_Pattern_Btn.Name = "Set_Pattern_Btn";
-            this.Set_Pattern_Btn.Size = new System.Drawing.Size(197, 30);
-            this.Set_Pattern_Btn.TabIndex = 24;
-            this.Set_Pattern_Btn.Text = "Clear Text Box";
-            this.Set_Pattern_Btn.UseVisualStyleBackColor = true;
-            this.Set_Pattern_Btn.Click += new System.EventHandler(this.Set_Pattern_Btn_Click);
+            this.Clear_Pattern_button.Location = new System.Drawing.Point(8, 256);
+            this.Clear_Pattern_button.Name = "Clear_Pattern_button";
+            this.Clear_Pattern_button.Size = new System.Drawing.Size(197, 30);
+            this.Clear_Pattern_button.TabIndex = 24;
+            this.Clear_Pattern_button.Text = "Clear Text Box";
+            this.Clear_Pattern_button.UseVisualStyleBackColor = true;
+            this.Clear_Pattern_button.Click += new System.EventHandler(this.Clear_Pattern_button_Click);
             // 
-            // textBox2
+            // Pattern_textBox
             // 
-            this.textBox2.Location = new System.Drawing.Point(236, 208);
-            this.textBox2.Multiline = true;
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(381, 182);
-            this.textBox2.TabIndex = 23;
+            this.Pattern_textBox.Location = new System.Drawing.Point(236, 208);
+            this.Pattern_textBox.Multiline = true;
+            this.Pattern_textBox.Name = "Pattern_textBox";
+            this.Pattern_textBox.Size = new System.Drawing.Size(381, 182);
+            this.Pattern_textBox.TabIndex = 23;
             // 
-            // button1
+            // Set_Patterns_Btn
             // 
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.Location = new System.Drawing.Point(8, 208);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(197, 38);
-            this.button1.TabIndex = 22;
-            this.button1.Text = "SET PATTERNS";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.Set_Patterns_Btn.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Set_Patterns_Btn.Location = new System.Drawing.Point(8, 208);
+            this.Set_Patterns_Btn.Name = "Set_Patterns_Btn";
+            this.Set_Patterns_Btn.Size = new System.Drawing.Size(197, 38);
+            this.Set_Patterns_Btn.TabIndex = 22;
+            this.Set_Patterns_Btn.Text = "SET PATTERNS";
+            this.Set_Patterns_Btn.UseVisualStyleBackColor = true;
+            this.Set_Patterns_Btn.Click += new System.EventHandler(this.Set_Patterns_Btn_Click);
             // 
             // Clear_holiday_button
             // 

@@ -99,18 +99,18 @@ namespace NE_TOU1
             Holidays_textBox.Clear();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void Set_Patterns_Btn_Click(object sender, EventArgs e)
         {
-            // This appends, so each click adds another three-line block. Only Set_Pattern_Btn
-            // empties textBox2.
-            textBox2.AppendText("WEEKDAYS(" + Weekdays_textBox.Text.ToString() + ")...\r\n");
-            textBox2.AppendText("WEEKEND(" + Weekend_textBox.Text.ToString() + ")...\r\n");
-            textBox2.AppendText("HOLIDAYS(" + Holidays_textBox.Text.ToString() + ")...\r\n");
+            // This appends, so each click adds another three-line block. Only Clear_Pattern_button
+            // empties Pattern_textBox.
+            Pattern_textBox.AppendText("WEEKDAYS(" + Weekdays_textBox.Text.ToString() + ")...\r\n");
+            Pattern_textBox.AppendText("WEEKEND(" + Weekend_textBox.Text.ToString() + ")...\r\n");
+            Pattern_textBox.AppendText("HOLIDAYS(" + Holidays_textBox.Text.ToString() + ")...\r\n");
         }
 
-        void Set_Pattern_Btn_Click(object sender, EventArgs e)
+        void Clear_Pattern_button_Click(object sender, EventArgs e)
         {
-            textBox2.Clear();
+            Pattern_textBox.Clear();
         }
 
     }

@@ -105,18 +105,18 @@ namespace NE_TOU1.Tests
             Press("add_Weekend_Btn");
             Press("add_Holidays_Btn");
             string block = "WEEKDAYS(Mon,)...\r\nWEEKEND(Sat,)...\r\nHOLIDAYS(New Year's Day,)...\r\n";
-            Press("button1");
-            Assert.Equal(block, Text("textBox2"));
-            Press("button1");
-            Assert.Equal(block + block, Text("textBox2"));
+            Press("Set_Patterns_Btn");
+            Assert.Equal(block, Text("Pattern_textBox"));
+            Press("Set_Patterns_Btn");
+            Assert.Equal(block + block, Text("Pattern_textBox"));
         }
 
         [Fact]
         public void ClearTextBoxEmptiesThePatternBox()
         {
-            Press("button1");
-            Press("Set_Pattern_Btn");
-            Assert.Equal("", Text("textBox2"));
+            Press("Set_Patterns_Btn");
+            Press("Clear_Pattern_button");
+            Assert.Equal("", Text("Pattern_textBox"));
         }
 
         [Fact]
