@@ -13,7 +13,7 @@ namespace NE_TOU1
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button exitBtn2;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label_set_holidays;
         private System.Windows.Forms.Button add_Holidays_Btn;
         private System.Windows.Forms.Button add_Weekend_Btn;
         private System.Windows.Forms.ComboBox Weekend_comboBox;
@@ -61,7 +61,7 @@ namespace NE_TOU1
             this.Holidays_textBox = new System.Windows.Forms.TextBox();
             this.Weekend_textBox = new System.Windows.Forms.TextBox();
             this.Weekdays_textBox = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
+            this.label_set_holidays = new System.Windows.Forms.Label();
             this.add_Holidays_Btn = new System.Windows.Forms.Button();
             this.add_Weekend_Btn = new System.Windows.Forms.Button();
             this.Weekend_comboBox = new System.Windows.Forms.ComboBox();
@@ -89,7 +89,7 @@ namespace NE_TOU1
             this.Daily_SetUp_panel.Controls.Add(this.Holidays_textBox);
             this.Daily_SetUp_panel.Controls.Add(this.Weekend_textBox);
             this.Daily_SetUp_panel.Controls.Add(this.Weekdays_textBox);
-            this.Daily_SetUp_panel.Controls.Add(this.label4);
+            this.Daily_SetUp_panel.Controls.Add(this.label_set_holidays);
             this.Daily_SetUp_panel.Controls.Add(this.add_Holidays_Btn);
             this.Daily_SetUp_panel.Controls.Add(this.add_Weekend_Btn);
             this.Daily_SetUp_panel.Controls.Add(this.Weekend_comboBox);
@@ -204,14 +204,14 @@ namespace NE_TOU1
             this.Weekdays_textBox.Size = new System.Drawing.Size(285, 42);
             this.Weekdays_textBox.TabIndex = 16;
             // 
-            // label4
+            // label_set_holidays
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(5, 125);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(66, 15);
-            this.label4.TabIndex = 15;
-            this.label4.Text = "HOLIDAYS";
+            this.label_set_holidays.AutoSize = true;
+            this.label_set_holidays.Location = new System.Drawing.Point(5, 125);
+            this.label_set_holidays.Name = "label_set_holidays";
+            this.label_set_holidays.Size = new System.Drawing.Size(66, 15);
+            this.label_set_holidays.TabIndex = 15;
+            this.label_set_holidays.Text = "HOLIDAYS";
             // 
             // add_Holidays_Btn
             // 
