@@ -73,15 +73,15 @@ namespace NE_TOU1
 
         void add_Weekend_Btn_Click(object sender, EventArgs e)
         {    
-            string weekenddayType = Weekend_comboBox.SelectedItem.ToString();
-            Weekend_textBox.AppendText(weekenddayType.Substring(0, 3) + ",");
+            string weekendDayType = Weekend_comboBox.SelectedItem.ToString();
+            Weekend_textBox.AppendText(weekendDayType.Substring(0, 3) + ",");
         }
 
         void add_Holidays_Btn_Click(object sender, EventArgs e)
         {
-            string CalenderType = predefine_Holiday_comboBox.SelectedItem.ToString();
+            string holidayType = predefine_Holiday_comboBox.SelectedItem.ToString();
             // Holiday names are appended in full, not shortened like day names.
-            Holidays_textBox.AppendText(CalenderType + ",");
+            Holidays_textBox.AppendText(holidayType + ",");
         }
 //------------------------------
         void Clear_Weekday_button_Click(object sender, EventArgs e)
