@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NE_TOU1;
 
 namespace NE_TOU1
 {
@@ -36,19 +35,16 @@ namespace NE_TOU1
         void Form2_Load(object sender, EventArgs e)
         {
             // display yesterday's date
-            DateTime now_f2load_1 = DateTime.Today.Subtract(TimeSpan.FromDays(1));
-
             // Setting Value raises ValueChanged, which writes this date into the title. The picker
             // starts at the current time, so yesterday always differs and the event fires.
-            dateTimePicker1.Value = now_f2load_1;
+            dateTimePicker1.Value = DateTime.Today.Subtract(TimeSpan.FromDays(1));
 
         }
 //-----------------------------
         void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
-            DateTime now1 = dateTimePicker1.Value;
             // The title uses the current culture's format and includes the time of day.
-            this.Text = now1.ToString();
+            this.Text = dateTimePicker1.Value.ToString();
         }
 
         void exitBtn2_Click(object sender, EventArgs e)
@@ -103,9 +99,9 @@ namespace NE_TOU1
         {
             // This appends, so each click adds another three-line block. Only Clear_Pattern_button
             // empties Pattern_textBox.
-            Pattern_textBox.AppendText("WEEKDAYS(" + Weekdays_textBox.Text.ToString() + ")...\r\n");
-            Pattern_textBox.AppendText("WEEKEND(" + Weekend_textBox.Text.ToString() + ")...\r\n");
-            Pattern_textBox.AppendText("HOLIDAYS(" + Holidays_textBox.Text.ToString() + ")...\r\n");
+            Pattern_textBox.AppendText("WEEKDAYS(" + Weekdays_textBox.Text + ")...\r\n");
+            Pattern_textBox.AppendText("WEEKEND(" + Weekend_textBox.Text + ")...\r\n");
+            Pattern_textBox.AppendText("HOLIDAYS(" + Holidays_textBox.Text + ")...\r\n");
         }
 
         void Clear_Pattern_button_Click(object sender, EventArgs e)
