@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using NE_TOU1;
 using Xunit;
 
 namespace NE_TOU1.Tests
